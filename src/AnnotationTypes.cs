@@ -1,0 +1,11 @@
+namespace TorviTor.CustomerService.Contracts
+{
+    /// <summary>
+    /// Record kinds a note can attach to.
+    /// </summary>
+    public enum AnnotationTypes
+    {
+        Incident,
+        PortalMessage
+    }
+}
