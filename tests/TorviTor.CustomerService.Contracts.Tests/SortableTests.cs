@@ -1,4 +1,6 @@
+using System.Globalization;
 using TorviTor.CustomerService.Contracts.Dto.Response.Crm;
+using TorviTor.CustomerService.Contracts.Dto.Response.Xpand;
 using TorviTor.CustomerService.Contracts.Interface;
 
 namespace TorviTor.CustomerService.Contracts.Tests;
@@ -37,5 +39,14 @@ public class SortableTests
     public void AgreementSortsByTheChosenColumn()
     {
         Assert.Equal(new[] { "Storgatan 1", "Avtal 1", "Lägenhet", null }, SortFields(Agreement("Avtal 1", "Lgh 1001"), 0, 1, 2, 3));
+    }
+
+    [Fact]
+    public void InvoiceListItemSortsByTheColumnsDisplayString()
+    {
+        CultureInfo.CurrentCulture = new CultureInfo("sv-SE");
+        var item = new XpandInvoiceListItemDto { Balance = 100m, ExpireDate = new DateTime(2024, 2, 29), InvoiceAmount = 5200m };
+
+        Assert.Equal(new[] { "2024-02-29", "Förfallna", 5200m.ToString("C"), null }, SortFields(item, 0, 1, 2, 3));
     }
 }

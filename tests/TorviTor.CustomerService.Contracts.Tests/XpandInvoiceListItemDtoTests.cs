@@ -17,17 +17,6 @@ public class XpandInvoiceListItemDtoTests
     }
 
     [Fact]
-    public void SortFieldPicksTheColumnsDisplayString()
-    {
-        CultureInfo.CurrentCulture = new CultureInfo("sv-SE");
-        var item = new XpandInvoiceListItemDto { Balance = 100m, ExpireDate = new DateTime(2024, 2, 29), InvoiceAmount = 5200m };
-
-        var fields = new[] { 0, 1, 2, 3 }.Select(column => { item.SortByColumnIndex = column; return item.SortField; });
-
-        Assert.Equal(new[] { "2024-02-29", "Förfallna", 5200m.ToString("C"), null }, fields);
-    }
-
-    [Fact]
     public void InvoiceRowAndTransactionAmountDisplays()
     {
         CultureInfo.CurrentCulture = new CultureInfo("sv-SE");
