@@ -9,8 +9,11 @@ public class JsonShapeTests
 {
     private static JsonElement Write(object dto) => JsonSerializer.SerializeToElement(dto, dto.GetType());
 
-    private static void AssertNotWritten(object dto, params string[] names) =>
-        Assert.All(names, name => Assert.False(Write(dto).TryGetProperty(name, out _), name));
+    private static void AssertNotWritten(object dto, params string[] names)
+    {
+        var json = Write(dto);
+        Assert.All(names, name => Assert.False(json.TryGetProperty(name, out _), name));
+    }
 
     [Fact]
     public void JsonIgnoredMembersAreNotWritten()
