@@ -1,3 +1,5 @@
+using System.Text.RegularExpressions;
+
 namespace TorviTor.CustomerService.Contracts.Settings
 {
     public class MongoDbSettings
@@ -7,10 +9,12 @@ namespace TorviTor.CustomerService.Contracts.Settings
 
         /// <summary>
         /// This writes the settings as lines separated by CRLF, for diagnostic output.
+        /// The user name and password in the connection string are printed as asterisks, so logs do
+        /// not show them.
         /// </summary>
         public override string ToString()
         {
-            return $"*** MongoDbSettings:\r\n{this.ConnectionString}\r\n{this.DatabaseName}\r\n";
+            return $"*** MongoDbSettings:\r\n{Regex.Replace(this.ConnectionString ?? "", "//[^/@]*@", "//********@")}\r\n{this.DatabaseName}\r\n";
         }
     }
 }

@@ -5,11 +5,13 @@ namespace TorviTor.CustomerService.Contracts.Tests;
 public class SettingsToStringTests
 {
     [Fact]
-    public void MongoDbSettingsListsItsValues()
+    public void MongoDbSettingsMasksTheCredentials()
     {
         var settings = new MongoDbSettings { ConnectionString = "mongodb://localhost:27017", DatabaseName = "portal" };
 
         Assert.Equal("*** MongoDbSettings:\r\nmongodb://localhost:27017\r\nportal\r\n", settings.ToString());
+        settings.ConnectionString = "mongodb://portal:hemligt@localhost:27017";
+        Assert.Equal("*** MongoDbSettings:\r\nmongodb://********@localhost:27017\r\nportal\r\n", settings.ToString());
     }
 
     [Fact]
