@@ -14,5 +14,7 @@ public class RentDisplayTests
         Assert.Equal(8000m.ToString("C"), rentalObject.BaseRentDisplay);
         Assert.Equal(4501m.ToString("C"), rentalObject.BaseContactRentDisplay);
         Assert.Equal(8451m.ToString("C0"), new XpandPublishedRentalObjectDto { MonthRent = 8450.20m }.MonthRentDisplay);
+        CultureInfo.CurrentCulture = new CultureInfo("en-US");
+        Assert.Equal("$8,000", new XpandPublishedRentalObjectDto { MonthRent = 8000m }.MonthRentDisplay);
     }
 }

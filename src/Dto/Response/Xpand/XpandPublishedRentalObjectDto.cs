@@ -18,10 +18,9 @@ public class XpandPublishedRentalObjectDto
     public DateTime? LastReply { get; set; }
     public decimal MonthRent { get; set; }
     /// <summary>
-    /// Rounds up to whole units and strips a ",00" suffix; e.g. 8450.20 becomes 8451 formatted
-    /// without decimals. The strip only matches cultures using a comma decimal separator.
+    /// Rounds up to whole units and formats them without decimals; e.g. 8450.20 becomes 8451.
     /// </summary>
-    public string MonthRentDisplay => Math.Ceiling(MonthRent).ToString("C").Replace(",00", string.Empty);
+    public string MonthRentDisplay => Math.Ceiling(MonthRent).ToString("C0");
     public string Neighbourhood { get; set; }
     public DateTime? PublishedFrom { get; set; }
     public DateTime? PublishedTo { get; set; }
