@@ -105,9 +105,8 @@ namespace TorviTor.CustomerService.Contracts.Dto.Response.Combo
                 // Only a positive balance can be overdue; with no expiry date it is never overdue.
                 if (Balance > 0)
                 {
-                    var expireDate = ExpireDate;
                     // Compared with local time, including the time of day, not just the date.
-                    return expireDate.HasValue && expireDate.GetValueOrDefault() < DateTime.Now;
+                    return ExpireDate.HasValue && ExpireDate.Value < DateTime.Now;
                 }
                 return false;
             }
