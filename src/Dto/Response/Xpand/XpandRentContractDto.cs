@@ -61,14 +61,13 @@ public class XpandRentContractDto
             var months = this.NoticeTimeTenant == null ? 3 + 1 : (int) NoticeTimeTenant + 1;
             // Uses local time, so the result can shift at midnight and depends on server time
             // zone.
-            DateTime nextDebitMonth = (DateTime.Now).AddMonths(months);
+            DateTime nextDebitMonth = DateTime.Now.AddMonths(months);
             // AddMonths clamps the day, but only year and month are kept here, so month lengths do
             // not matter.
             DateTime firstDayOfMonth = new DateTime(nextDebitMonth.Year, nextDebitMonth.Month, 1);
             // Example: on 15 March with notice 3, adding 4 months gives July; the first of July
             // minus one day is 30 June.
-            var moveOutLastDebitDate = firstDayOfMonth.AddDays(-1);
-            return moveOutLastDebitDate;
+            return firstDayOfMonth.AddDays(-1);
         } 
     }
     public string PreTerminateLastDebitDateDisplay => PreTerminateLastDebitDate.ToShortDateString();
